@@ -634,5 +634,138 @@ namespace ASP
             
             return @__ctrl;
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control55(global::Telerik.Web.UI.RadComboBoxItemCollection @__ctrl) {
+            @__ctrl.Add(this.__BuildControl__control56());
+            @__ctrl.Add(this.__BuildControl__control57());
+            @__ctrl.Add(this.__BuildControl__control58());
+            @__ctrl.Add(this.__BuildControl__control59());
+            @__ctrl.Add(this.__BuildControl__control60());
+            @__ctrl.Add(this.__BuildControl__control61());
+            @__ctrl.Add(this.__BuildControl__control62());
+            @__ctrl.Add(this.__BuildControl__control63());
+            @__ctrl.Add(this.__BuildControl__control64());
+            @__ctrl.Add(this.__BuildControl__control65());
+            @__ctrl.Add(this.__BuildControl__control66());
+            @__ctrl.Add(this.__BuildControl__control67());
+            @__ctrl.Add(this.__BuildControl__control68());
+            @__ctrl.Add(this.__BuildControl__control69());
+            @__ctrl.Add(this.__BuildControl__control70());
+            @__ctrl.Add(this.__BuildControl__control71());
+            @__ctrl.Add(this.__BuildControl__control72());
+            @__ctrl.Add(this.__BuildControl__control73());
+            @__ctrl.Add(this.__BuildControl__control74());
+            @__ctrl.Add(this.__BuildControl__control75());
+            @__ctrl.Add(this.__BuildControl__control76());
+            @__ctrl.Add(this.__BuildControl__control77());
+            @__ctrl.Add(this.__BuildControl__control78());
+            @__ctrl.Add(this.__BuildControl__control79());
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadComboBox __BuildControlScheduleHour() {
+            global::Telerik.Web.UI.RadComboBox @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadComboBox();
+            this.ScheduleHour = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ScheduleHour";
+            @__ctrl.Skin = "Metro";
+            @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(60D, global::System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.CausesValidation = false;
+            this.__BuildControl__control55(@__ctrl.Items);
+            
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadPageView __BuildControlSchedulePage() {
+            global::Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadPageView();
+            this.SchedulePage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "SchedulePage";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                <table style=\"padding: 10px;\">\r\n                                    <tr>\r\n                                        <td><strong>Hour:</strong></td>\r\n                                        <td>"));
+            
+            global::Telerik.Web.UI.RadComboBox __ctrl1 = this.__BuildControlScheduleHour();
+            @__parser.AddParsedSubObject(__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n                                    </tr>\r\n                                    <tr>\r\n                                        <td><strong>Report Period:</strong></td>\r\n                                        <td>"));
+            
+            global::Telerik.Web.UI.RadComboBox __ctrl2 = this.BuildReportPeriod();
+            @__parser.AddParsedSubObject(__ctrl2);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n                                    </tr>\r\n                                </table>\r\n                            "));
+            
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadPageView __BuildControlExpiringPasswordsPage() {
+            global::Telerik.Web.UI.RadPageView @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadPageView();
+            this.ExpiringPasswordsPage = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ExpiringPasswordsPage";
+            
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::Telerik.Web.UI.RadMultiPage __BuildControlRadMultiPage1() {
+            global::Telerik.Web.UI.RadMultiPage @__ctrl;
+            @__ctrl = new global::Telerik.Web.UI.RadMultiPage();
+            this.RadMultiPage1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "RadMultiPage1";
+            @__ctrl.SelectedIndex = 0;
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(this.__BuildControlReportSettingsPage());
+            @__parser.AddParsedSubObject(this.__BuildControlSchedulePage());
+            @__parser.AddParsedSubObject(this.__BuildControlExpiringPasswordsPage());
+            @__parser.AddParsedSubObject(this.BuildAuditingPage());
+            @__parser.AddParsedSubObject(this.BuildSecurityAdminPage());
+            
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            @__parser.AddParsedSubObject(this.__BuildControlRadScriptManager1());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            @__parser.AddParsedSubObject(this.__BuildControlRadAjaxManager1());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        <h3>"));
+            @__parser.AddParsedSubObject(this.__BuildControlImage2());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(" Scheduled Report</h3>\r\n        "));
+            @__parser.AddParsedSubObject(this.__BuildControlRadTabStrip1());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
+            @__parser.AddParsedSubObject(this.__BuildControlRadMultiPage1());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            
+            return @__ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControlTree(reports_edit_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n"));
+            @__parser.AddParsedSubObject(this.__BuildControlHead1());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<body>\r\n    "));
+            @__parser.AddParsedSubObject(this.__BuildControlform1());
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</body>\r\n</html>\r\n"));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(global::ASP.reports_edit_aspx.__stringResource, 0);
+            this.@__BuildControlTree(this);
+            this.AddWrappedFileDependencies(global::ASP.reports_edit_aspx.__fileDependencies);
+        }
     }
 }

@@ -16,11 +16,9 @@ using System.Net.Security;
 using System.Web.Services;
 using System.Data.SqlClient;
 using Telerik.Web.UI;
-using Telerik.Charting;
 using System.Diagnostics;
 using System.Web.Script.Services;
 using System.Web.Script.Serialization;
-using Telerik.Web.UI.Upload;
 
 #endregion
 
@@ -594,6 +592,122 @@ public partial class reports_edit : System.Web.UI.Page
         RadComboBoxItem Item2 = new RadComboBoxItem("Past 3 Months", "3");
 
         return Item2;
+    }
+
+    #endregion
+
+    #region "Report Period"
+
+    public RadComboBox ReportPeriod { get; set; }
+
+    public RadComboBox BuildReportPeriod()
+    {
+        ReportPeriod = new RadComboBox();
+
+        ReportPeriod.ID = "ReportPeriod";
+        ReportPeriod.Skin = "Metro";
+        ReportPeriod.Width = 150;
+        ReportPeriod.CausesValidation = false;
+
+        ReportPeriod.Items.Add(BuildThisMonthItem());
+        ReportPeriod.Items.Add(BuildPast30DaysItem());
+        ReportPeriod.Items.Add(BuildPast3MonthsItem());
+
+        return ReportPeriod;
+    }
+
+    #endregion
+
+    #region Password List
+
+    public RadComboBox PasswordListComboBox
+    {
+        get;
+        set;
+    }
+
+    private RadComboBox BuildPasswordListComboBox()
+    {
+        PasswordListComboBox = new RadComboBox();
+
+        PasswordListComboBox.ID = "PasswordListComboBox";
+        PasswordListComboBox.Skin = "Metro";
+        PasswordListComboBox.Width = 150;
+        PasswordListComboBox.MaxHeight = 300;
+        PasswordListComboBox.DropDownWidth = 334;
+        PasswordListComboBox.NoWrap = true;
+        PasswordListComboBox.CausesValidation = false;
+        PasswordListComboBox.Filter = RadComboBoxFilter.Contains;
+        PasswordListComboBox.AllowCustomText = false;
+        PasswordListComboBox.MarkFirstMatch = false;
+
+        return PasswordListComboBox;
+    }
+
+    #endregion
+
+    #region "Platform, Instance"
+
+    public RadioButtonList Platform { get; set; }
+
+    private RadioButtonList BuildPlatform()
+    {
+
+        Platform = new RadioButtonList();
+        Platform.ID = "Platform";
+        Platform.RepeatDirection = RepeatDirection.Horizontal;
+        Platform.Items.Add(new ListItem("Director"));
+        Platform.Items.Add(new ListItem("Internal"));
+        Platform.Items.Add(new ListItem("Vault"));
+
+        return Platform;
+    }
+
+    public RadioButtonList Instance { get; set; }
+
+    private RadioButtonList BuildInstance()
+    {
+
+        Instance = new RadioButtonList();
+        Instance.ID = "Instance";
+        Instance.RepeatDirection = RepeatDirection.Horizontal;
+
+        return Instance;
+    }
+
+    #endregion
+
+    #region "Security Admin Page Build"
+
+    public RadPageView SecurityAdminPage
+    {
+        get;
+        set;
+    }
+
+    public RadPageView BuildSecurityAdminPage()
+    {
+        SecurityAdminPage = new RadPageView();
+
+        SecurityAdminPage.ID = "SecurityAdminPage";
+        this.SecurityAdminPage.Controls.Add(new LiteralControl(@"
+                                        <div style=""padding-top: 10px; padding-left: 27px;""><strong>User / Security Group:</strong>
+"));
+        RadAutoCompleteBox UsersSecurityGroups = BuildUsersSecurityGroups();
+        this.SecurityAdminPage.Controls.Add(UsersSecurityGroups);
+        this.SecurityAdminPage.Controls.Add(new LiteralControl(@"</div>
+                                        <div style=""padding-top: 10px; padding-left: 27px;""><strong>Group:</strong>
+"));
+        Label UserGroupLabel = BuildUserGroupLabel();
+        this.SecurityAdminPage.Controls.Add(UserGroupLabel);
+        this.SecurityAdminPage.Controls.Add(new LiteralControl(@"</div>
+                                        <div style=""padding-top: 10px; padding-left: 27px;""><strong>Site Name:</strong>
+"));
+        RadComboBox SecurityAdminSites = BuildSecurityAdminSites();
+        this.SecurityAdminPage.Controls.Add(SecurityAdminSites);
+        this.SecurityAdminPage.Controls.Add(new LiteralControl(@"</div>
+"));
+        return this.SecurityAdminPage;
     }
 
     #endregion

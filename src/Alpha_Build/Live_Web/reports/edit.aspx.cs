@@ -17,7 +17,7 @@ public partial class reports_edit_aspx : global::reports_edit {
             dependencies = new string[2];
             dependencies[0] = "~/reports/edit.aspx";
             dependencies[1] = "~/reports/edit.aspx.vb";
-            ASP.reports_edit_aspx.__fileDependencies = ASP.reports_edit_aspx.GetWrappedFileDependencies(dependencies);
+            ASP.reports_edit_aspx.__fileDependencies = this.GetWrappedFileDependencies(dependencies);
             ASP.reports_edit_aspx.__initialized = true;
         }
     }
