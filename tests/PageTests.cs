@@ -45,7 +45,7 @@ public class PageTests
         IDocument page = await site.Get();
 
         Assert.Equal(new[] { "Report Settings", "Schedule", "Expiring Passwords Settings", "Auditing Settings", "Security Admin Report Options" },
-            Texts(page.GetElementById("RadTabStrip1"), "span"));
+            Texts(page.GetElementById("RadTabStrip1"), "a"));
         Assert.Equal("Report Settings", SelectedTab(page));
         Assert.Equal("ReportSettingsPage", ShownView(page));
         string script = page.Head.QuerySelector("script:not([src])").TextContent;

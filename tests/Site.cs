@@ -1,14 +1,17 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using AngleSharp;
 using AngleSharp.Dom;
+using AngleSharp.Html.Dom;
+using AngleSharp.Io;
 using Xunit;
 
 // Starts the site as the README's start command does (its build already done by dotnet test), on free
@@ -53,6 +56,21 @@ public sealed class Site : IDisposable
     public async Task<IDocument> Get()
     {
         HttpResponseMessage response = await client.GetAsync(page);
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        return await Parse(response);
+    }
+
+    // Posts the form as it stands, with __EVENTTARGET and __EVENTARGUMENT set as the postback script sets them.
+    public async Task<IDocument> PostBack(IDocument page, string script)
+    {
+        Match postBack = Regex.Match(script.Replace("\\'", "'"), @"__doPostBack\('([^']*)','([^']*)'\)");
+        Assert.True(postBack.Success, script);
+        ((IHtmlInputElement)page.GetElementById("__EVENTTARGET")).Value = postBack.Groups[1].Value;
+        ((IHtmlInputElement)page.GetElementById("__EVENTARGUMENT")).Value = postBack.Groups[2].Value;
+        DocumentRequest form = ((IHtmlFormElement)page.GetElementById("form1")).GetSubmission();
+        StreamContent content = new StreamContent(form.Body);
+        content.Headers.ContentType = MediaTypeHeaderValue.Parse(form.MimeType);
+        HttpResponseMessage response = await client.PostAsync(form.Target.Href, content);
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
         return await Parse(response);
     }

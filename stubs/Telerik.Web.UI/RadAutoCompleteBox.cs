@@ -1,6 +1,7 @@
 // Stand-in for Telerik UI for ASP.NET AJAX (commercial, served by no registry): only the members
 // that reports/edit.aspx calls, as plain System.Web server controls that render plain HTML.
 
+using System.Collections.Specialized;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -16,7 +17,7 @@ namespace Telerik.Web.UI
     }
 
     // A text input; its suggestion list (DropDownItemTemplate) is kept but never asked for.
-    public class RadAutoCompleteBox : WebControl
+    public class RadAutoCompleteBox : WebControl, IPostBackDataHandler
     {
         private readonly AutoCompleteTextSettings textSettings = new AutoCompleteTextSettings();
 
@@ -58,7 +59,20 @@ namespace Telerik.Web.UI
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
             writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
             writer.AddAttribute(HtmlTextWriterAttribute.Value, Text ?? "");
+            if (AutoPostBack)
+                writer.AddAttribute(HtmlTextWriterAttribute.Onchange, Page.ClientScript.GetPostBackEventReference(this, ""));
             base.AddAttributesToRender(writer);
+        }
+
+        public bool LoadPostData(string postDataKey, NameValueCollection postCollection)
+        {
+            bool changed = Text != postCollection[postDataKey];
+            Text = postCollection[postDataKey];
+            return changed;
+        }
+
+        public void RaisePostDataChangedEvent()
+        {
         }
     }
 }

@@ -3,6 +3,7 @@
 
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -59,7 +60,7 @@ namespace Telerik.Web.UI
     {
     }
 
-    public class RadComboBox : WebControl
+    public class RadComboBox : WebControl, IPostBackDataHandler
     {
         private readonly RadComboBoxItemCollection items = new RadComboBoxItemCollection();
 
@@ -105,6 +106,8 @@ namespace Telerik.Web.UI
         {
             if (!CheckBoxes)
                 writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
+            if (AutoPostBack)
+                writer.AddAttribute(HtmlTextWriterAttribute.Onchange, Page.ClientScript.GetPostBackEventReference(this, ""));
             base.AddAttributesToRender(writer);
         }
 
@@ -137,6 +140,32 @@ namespace Telerik.Web.UI
                 if (CheckBoxes)
                     writer.RenderEndTag();
             }
+        }
+
+        // The posted values choose the items: one with a list, all that are posted with check boxes.
+        // A separator is never chosen; a value that is not an item's is not taken.
+        public bool LoadPostData(string postDataKey, NameValueCollection postCollection)
+        {
+            string[] posted = postCollection.GetValues(postDataKey) ?? new string[0];
+            List<RadComboBoxItem> chosen = items.FindAll(item => !item.IsSeparator && Array.IndexOf(posted, item.Value) >= 0);
+            if (!CheckBoxes)
+            {
+                if (chosen.Count == 0)
+                    return false;
+                chosen.RemoveRange(1, chosen.Count - 1);
+            }
+            bool changed = false;
+            foreach (RadComboBoxItem item in items)
+            {
+                bool selected = chosen.Contains(item);
+                changed |= item.Selected != selected;
+                item.Selected = selected;
+            }
+            return changed;
+        }
+
+        public void RaisePostDataChangedEvent()
+        {
         }
     }
 }

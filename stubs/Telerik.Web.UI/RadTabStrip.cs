@@ -18,8 +18,9 @@ namespace Telerik.Web.UI
     {
     }
 
-    // A row of tabs; the selected one is marked. MultiPageID names the RadMultiPage that it drives.
-    public class RadTabStrip : WebControl
+    // A row of tabs; the selected one is marked. A click posts back and selects the tab, and the page view at
+    // its index in the RadMultiPage that MultiPageID names.
+    public class RadTabStrip : WebControl, IPostBackEventHandler
     {
         private readonly RadTabCollection tabs = new RadTabCollection();
 
@@ -56,10 +57,17 @@ namespace Telerik.Web.UI
                     writer.AddStyleAttribute(HtmlTextWriterStyle.FontWeight, "bold");
                 }
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Padding, "0 10px");
-                writer.RenderBeginTag(HtmlTextWriterTag.Span);
+                writer.AddAttribute(HtmlTextWriterAttribute.Href, Page.ClientScript.GetPostBackClientHyperlink(this, index.ToString()));
+                writer.RenderBeginTag(HtmlTextWriterTag.A);
                 writer.WriteEncodedText(tabs[index].Text);
                 writer.RenderEndTag();
             }
+        }
+
+        public void RaisePostBackEvent(string eventArgument)
+        {
+            SelectedIndex = int.Parse(eventArgument);
+            ((RadMultiPage)NamingContainer.FindControl(MultiPageID)).SelectedIndex = SelectedIndex;
         }
     }
 
