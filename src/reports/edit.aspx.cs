@@ -562,8 +562,15 @@ public partial class reports_edit : System.Web.UI.Page
                                                 <input id=""export"" type=""hidden"" name=""export"" />
                                                 <div style=""float: left; padding-top: 6px; font-weight: bold;"" ;>Export As:</div>
                                                 <div id=""divRadComboxModuleType"">
-                                                    <asp:TextBox ID=""txtSearchQuery"" runat=""server"" Width=""0"" AutoPostBack=""false""
-                                                        Text="""" Visible="" False"" />
+                                                    "));
+        TextBox txtSearchQuery = new TextBox();
+        txtSearchQuery.ID = "txtSearchQuery";
+        txtSearchQuery.Width = 0;
+        txtSearchQuery.AutoPostBack = false;
+        txtSearchQuery.Text = "";
+        txtSearchQuery.Visible = false;
+        this.AuditingPage.Controls.Add(txtSearchQuery);
+        this.AuditingPage.Controls.Add(new LiteralControl(@"
 "));
         return this.AuditingPage;
     }
