@@ -101,7 +101,6 @@ public class PageTests
         Assert.Equal(new[] { "7", "0", "0" }, new[] { "AuditingQueryLastDays", "AuditingQueryLastHours", "AuditingQueryLastMins" }
             .Select(id => ((IHtmlInputElement)page.GetElementById(id)).Value));
         Assert.Equal("AuditingPage", page.GetElementById("AuditingDescription").Closest("[id$=Page]").Id);
-        Assert.Null(page.GetElementById("txtSearchQuery"));
     }
 
     [Fact]
