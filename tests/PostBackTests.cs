@@ -105,7 +105,7 @@ public class PostBackTests
     [Fact]
     public void SuggestionTemplatesEncodeTheDisplayName()
     {
-        foreach (ITemplate template in new ITemplate[] { new reports_edit.MyCustomTemplate1(), new reports_edit.MyCustomTemplate3() })
+        foreach (ITemplate template in new ITemplate[] { new reports_edit.AuditingUserIDItemTemplate(), new reports_edit.UsersSecurityGroupsItemTemplate() })
         {
             DropDownItem item = new DropDownItem(new { DisplayName = "<b>Smith & \"Sons\"</b>" }, 0);
             template.InstantiateIn(item);

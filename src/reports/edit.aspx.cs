@@ -345,7 +345,7 @@ public partial class reports_edit : System.Web.UI.Page
 
         AuditingUserID = new RadAutoCompleteBox();
 
-        AuditingUserID.DropDownItemTemplate = new MyCustomTemplate1();
+        AuditingUserID.DropDownItemTemplate = new AuditingUserIDItemTemplate();
         AuditingUserID.ID = "AuditingUserID";
         AuditingUserID.Width = 300;
         AuditingUserID.DropDownWidth = 323;
@@ -364,15 +364,15 @@ public partial class reports_edit : System.Web.UI.Page
         return AuditingUserID;
     }
 
-    public class MyCustomTemplate1 : System.Web.UI.ITemplate
+    public class AuditingUserIDItemTemplate : System.Web.UI.ITemplate
     {
         public void InstantiateIn(System.Web.UI.Control container)
         {
             LiteralControl lc = new LiteralControl();
-            lc.DataBinding += new EventHandler(this.TemplateControl_DataBinding1);
+            lc.DataBinding += new EventHandler(this.TemplateControl_DataBinding);
             container.Controls.Add(lc);
         }
-        private void TemplateControl_DataBinding1(object sender, EventArgs e)
+        private void TemplateControl_DataBinding(object sender, EventArgs e)
         {
             LiteralControl lc = (LiteralControl)sender;
             Telerik.Web.UI.AutoCompleteBox.DropDownItem container = (Telerik.Web.UI.AutoCompleteBox.DropDownItem)lc.BindingContainer;
@@ -393,7 +393,7 @@ public partial class reports_edit : System.Web.UI.Page
 
         UsersSecurityGroups = new RadAutoCompleteBox();
 
-        UsersSecurityGroups.DropDownItemTemplate = new MyCustomTemplate3();
+        UsersSecurityGroups.DropDownItemTemplate = new UsersSecurityGroupsItemTemplate();
         UsersSecurityGroups.ID = "UsersSecurityGroups";
         UsersSecurityGroups.Width = 323;
         UsersSecurityGroups.DropDownWidth = 323;
@@ -414,15 +414,15 @@ public partial class reports_edit : System.Web.UI.Page
 
     #endregion
 
-    public class MyCustomTemplate3 : System.Web.UI.ITemplate
+    public class UsersSecurityGroupsItemTemplate : System.Web.UI.ITemplate
     {
         public void InstantiateIn(System.Web.UI.Control container)
         {
             LiteralControl lc = new LiteralControl();
-            lc.DataBinding += new EventHandler(this.TemplateControl_DataBinding3);
+            lc.DataBinding += new EventHandler(this.TemplateControl_DataBinding);
             container.Controls.Add(lc);
         }
-        private void TemplateControl_DataBinding3(object sender, EventArgs e)
+        private void TemplateControl_DataBinding(object sender, EventArgs e)
         {
             LiteralControl lc = (LiteralControl)sender;
             Telerik.Web.UI.AutoCompleteBox.DropDownItem container = (Telerik.Web.UI.AutoCompleteBox.DropDownItem)lc.BindingContainer;
