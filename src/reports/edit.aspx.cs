@@ -52,197 +52,197 @@ public partial class reports_edit : System.Web.UI.Page
         return ActivityTypeComboBox;
     }
 
-    private void LoadItems(RadComboBoxItemCollection ActivityNamesfor_ViewState)
+    private void LoadItems(RadComboBoxItemCollection Items)
     {
-        RadComboBoxItem Item = new RadComboBoxItem();
+        RadComboBoxItem Item;
 
         #region List Items
 
         Item = new RadComboBoxItem("Add A New Program", "Add A New Program");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Add User To Active Directory", "Add User To Active Directory");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Add User To Entitlement Manager", "Add User To Entitlement Manager");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Assign Entitlement To Account", "Assign Entitlement To Account");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Change Account Control Value (UAC)", "Change Account Control Value (UAC)");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Change Active User Group Membership", "Change Active User Group Membership");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Copy Password To Clipboard", "Copy Password To Clipboard");
         Item.Attributes.Add("Platform", "Director");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("CyberArk Reconcile Account", "CyberArk Reconcile Account");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Decrypt Password", "Decrypt Password");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Deleted Password", "Deleted Password");
         Item.Attributes.Add("Platform", "Vault");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Disable User Account", "Disable User Account");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Enable User Account", "Enable User Account");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Export Entitlement Manager", "Export Entitlement Manager");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Export To File", "Export To File");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Import Entitlement Manager", "Import Entitlement Manager");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Import From File", "Import From File");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Login Timeout", "Login Timeout");
         Item.Attributes.Add("Platform", "Vault");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Manually Created Password", "Manually Created Password");
         Item.Attributes.Add("Platform", "Vault");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Manually Generated Password", "Manually Generated Password");
         Item.Attributes.Add("Platform", "Vault");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Password Changed", "Password Changed");
         Item.Attributes.Add("Platform", "Vault");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Password Group Edit", "Password Group Edit");
         Item.Attributes.Add("Platform", "Director");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Password Search", "Password Search");
         Item.Attributes.Add("Platform", "Director");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Private Key Edit", "Private Key Edit");
         Item.Attributes.Add("Platform", "Vault");
         Item.Attributes.Add("PLActivity", "1");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Private Key Update", "Private Key Update");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Reconfigure Application Instance", "Reconfigure Application Instance");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Remove Lock On Account", "Remove Lock On Account");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Remove User From Active Directory", "Remove User From Active Directory");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Remove User From Entitlement Manager", "Remove User From Entitlement Manager");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Reset Account Status", "Reset Account Status");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Rotate Password", "Rotate Password");
         Item.Attributes.Add("Platform", "Vault");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("SSH Key Changed", "SSH Key Changed");
         Item.Attributes.Add("Platform", "");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("SSH Key Cleaned", "SSH Key Cleaned");
         Item.Attributes.Add("Platform", "");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("SSH Key Reconciled", "SSH Key Reconciled");
         Item.Attributes.Add("Platform", "");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("SSH Key Sync Private Key Failed", "SSH Key Sync Private Key Failed");
         Item.Attributes.Add("Platform", "");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("SSH Key Synced Private Key failed", "SSH Key Synced Private Key failed");
         Item.Attributes.Add("Platform", "");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("SSH Key Synced Private Key", "SSH Key Synced Private Key");
         Item.Attributes.Add("Platform", "");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Stored Verified", "Stored Verified");
         Item.Attributes.Add("Platform", "Vault");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("System Initialized", "System Initialized");
         Item.Attributes.Add("Platform", "");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Time Check Failed Due To Difference", "Time Check Failed Due To Difference");
         Item.Attributes.Add("Platform", "");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Unable To Change Expired Password", "Unable To Change Expired Password");
         Item.Attributes.Add("Platform", "Vault");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Unlock Account", "Unlock Account");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Update User Attributes", "Update User Attributes");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("Verify Password Line By Line", "Verify Password Line By Line");
         Item.Attributes.Add("Platform", "Internal");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("View Passwords", "View Passwords");
         Item.Attributes.Add("Platform", "Director");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("View SSH Keys", "View SSH Keys");
         Item.Attributes.Add("Platform", "Director");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         Item = new RadComboBoxItem("UserName Copied to Clipboard", "UserName Copied to Clipboard");
         Item.Attributes.Add("Platform", "0");
         Item.Attributes.Add("PLActivity", "1");
-        ActivityNamesfor_ViewState.Add(Item);
+        Items.Add(Item);
 
         #endregion
     }
