@@ -581,24 +581,20 @@ public partial class reports_edit : System.Web.UI.Page
 
     private RadComboBoxItem BuildThisMonthItem()
     {
-        RadComboBoxItem Item0 = new RadComboBoxItem("This Month", "0");
-
-        return Item0;
+        return new RadComboBoxItem("This Month", "0");
     }
 
     private RadComboBoxItem BuildPast30DaysItem()
     {
-        RadComboBoxItem Item1 = new RadComboBoxItem("Past 30 Days", "1");
-        Item1.Selected = true;
+        RadComboBoxItem Item = new RadComboBoxItem("Past 30 Days", "1");
+        Item.Selected = true;
 
-        return Item1;
+        return Item;
     }
 
     private RadComboBoxItem BuildPast3MonthsItem()
     {
-        RadComboBoxItem Item2 = new RadComboBoxItem("Past 3 Months", "3");
-
-        return Item2;
+        return new RadComboBoxItem("Past 3 Months", "3");
     }
 
     #endregion
