@@ -506,55 +506,44 @@ public partial class reports_edit : System.Web.UI.Page
 
                                         <div style=""float: left; padding-top: 4px; padding-right: 17px; padding-left: 27px;""><strong>Platform:</strong></div>
 "));
-        RadioButtonList Platform = BuildPlatform();
-        this.AuditingPage.Controls.Add(Platform);
+        this.AuditingPage.Controls.Add(BuildPlatform());
         this.AuditingPage.Controls.Add(new LiteralControl(@"
                                         <div style=""float: left; padding-top: 4px; padding-left: 30px;""><strong>Instance:</strong></div>
                                             "));
-        RadioButtonList Instance = BuildInstance();
-        this.AuditingPage.Controls.Add(Instance);
+        this.AuditingPage.Controls.Add(BuildInstance());
         this.AuditingPage.Controls.Add(new LiteralControl(@"
                                                         <div style=""float: left; padding-top: 4px; padding-left: 27px;""><strong>Password List:</strong></div>
 "));
-        RadComboBox PasswordListComboBox = BuildPasswordListComboBox();
-        this.AuditingPage.Controls.Add(PasswordListComboBox);
+        this.AuditingPage.Controls.Add(BuildPasswordListComboBox());
         this.AuditingPage.Controls.Add(new LiteralControl(@"
                                             <div style=""float: left; padding-top: 6px; padding-left: 27px;""><strong>Activity Type:</strong></div>
                                                     "));
-        RadComboBox ActivityTypeComboBox = BuildActivityTypeComboBox();
-        this.AuditingPage.Controls.Add(ActivityTypeComboBox);
+        this.AuditingPage.Controls.Add(BuildActivityTypeComboBox());
         this.AuditingPage.Controls.Add(new LiteralControl(@"
                                                         <div style=""float: left; padding-top: 5px; padding-left: 36px;""><strong>Site Name:</strong></div>
                                                     "));
-        RadComboBox Sites = BuildSites();
-        this.AuditingPage.Controls.Add(Sites);
+        this.AuditingPage.Controls.Add(BuildSites());
         this.AuditingPage.Controls.Add(new LiteralControl(@"
                                             <div style=""float: left; padding-top: 5px; padding-left: 46px;""><strong>Last:</strong></div>
                                                     "));
-        TextBox AuditingQueryLastDays = BuildAuditingQueryLastDays();
-        this.AuditingPage.Controls.Add(AuditingQueryLastDays);
+        this.AuditingPage.Controls.Add(BuildAuditingQueryLastDays());
         this.AuditingPage.Controls.Add(new LiteralControl(@" Days&nbsp;&nbsp;
                                                     "));
-        TextBox AuditingQueryLastHours = BuildAuditingQueryLastHours();
-        this.AuditingPage.Controls.Add(AuditingQueryLastHours);
+        this.AuditingPage.Controls.Add(BuildAuditingQueryLastHours());
         this.AuditingPage.Controls.Add(new LiteralControl(@" Hours&nbsp;&nbsp;
                                                     "));
-        TextBox AuditingQueryLastMins = BuildAuditingQueryLastMins();
-        this.AuditingPage.Controls.Add(AuditingQueryLastMins);
+        this.AuditingPage.Controls.Add(BuildAuditingQueryLastMins());
         this.AuditingPage.Controls.Add(new LiteralControl(@"&nbsp;Mins Ago</div>
                                                         <div id=""divSearchRTV"" style=""float: left; padding-top: 11px; padding-left: 42px;""><strong>Username:</strong></div>
 "));
-        Label Label1 = BuildLabel1();
-        this.AuditingPage.Controls.Add(Label1);
+        this.AuditingPage.Controls.Add(BuildLabel1());
         this.AuditingPage.Controls.Add(new LiteralControl(@"</div>
                                                     "));
-        RadAutoCompleteBox AuditingUserID = BuildAuditingUserID();
-        this.AuditingPage.Controls.Add(AuditingUserID);
+        this.AuditingPage.Controls.Add(BuildAuditingUserID());
         this.AuditingPage.Controls.Add(new LiteralControl(@"</div>
                                                         <div style=""float: left; padding-top: 14px; padding-left: 23px; vertical-align: middle;""><strong>Description:</strong></div>
                                                     "));
-        TextBox AuditingDescription = BuildAuditingDescription();
-        this.AuditingPage.Controls.Add(AuditingDescription);
+        this.AuditingPage.Controls.Add(BuildAuditingDescription());
         this.AuditingPage.Controls.Add(new LiteralControl(@"
                                         </div>
                                         <div style=""text-align: right; height: 30px; padding-right: 8px; padding-top: 18px;"">
@@ -696,18 +685,15 @@ public partial class reports_edit : System.Web.UI.Page
         this.SecurityAdminPage.Controls.Add(new LiteralControl(@"
                                         <div style=""padding-top: 10px; padding-left: 27px;""><strong>User / Security Group:</strong>
 "));
-        RadAutoCompleteBox UsersSecurityGroups = BuildUsersSecurityGroups();
-        this.SecurityAdminPage.Controls.Add(UsersSecurityGroups);
+        this.SecurityAdminPage.Controls.Add(BuildUsersSecurityGroups());
         this.SecurityAdminPage.Controls.Add(new LiteralControl(@"</div>
                                         <div style=""padding-top: 10px; padding-left: 27px;""><strong>Group:</strong>
 "));
-        Label UserGroupLabel = BuildUserGroupLabel();
-        this.SecurityAdminPage.Controls.Add(UserGroupLabel);
+        this.SecurityAdminPage.Controls.Add(BuildUserGroupLabel());
         this.SecurityAdminPage.Controls.Add(new LiteralControl(@"</div>
                                         <div style=""padding-top: 10px; padding-left: 27px;""><strong>Site Name:</strong>
 "));
-        RadComboBox SecurityAdminSites = BuildSecurityAdminSites();
-        this.SecurityAdminPage.Controls.Add(SecurityAdminSites);
+        this.SecurityAdminPage.Controls.Add(BuildSecurityAdminSites());
         this.SecurityAdminPage.Controls.Add(new LiteralControl(@"</div>
 "));
         return this.SecurityAdminPage;
