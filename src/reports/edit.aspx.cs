@@ -436,7 +436,7 @@ public partial class reports_edit : System.Web.UI.Page
         }
     }
 
-    #region "UserGroupLabel, Sites2"
+    #region "UserGroupLabel, SecurityAdminSites"
 
     public Label UserGroupLabel { get; set; }
 
